@@ -1,0 +1,7 @@
+namespace ParserInterfaces
+{
+    public interface IComparison<T>
+    {
+        bool Satisfied(T source);
+    }
+}

@@ -1,0 +1,9 @@
+namespace ParserInterfaces
+{
+    using System.Collections.Generic;
+    public interface IParser
+    {
+        IEnumerable<AuditEvent> ParseEvents(string filePath);
+        bool FlagForDataInsertion();
+    }
+}

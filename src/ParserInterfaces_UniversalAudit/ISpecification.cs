@@ -1,0 +1,7 @@
+namespace ParserInterfaces
+{
+    public interface ISpecification<T>
+    {
+        bool Satisfied(T entity);
+    }
+}
